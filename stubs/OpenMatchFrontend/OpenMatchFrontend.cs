@@ -52,6 +52,14 @@ class Frontend : FrontendService.FrontendServiceBase
 
     static RpcException Error(StatusCode code, string detail) => new(new Status(code, detail));
 
+    T Stored<T>(Dictionary<string, T> store, string id, string kind)
+    {
+        lock (gate)
+        {
+            return store.TryGetValue(id, out var stored) ? stored : throw Error(StatusCode.NotFound, $"{kind} id: {id} not found");
+        }
+    }
+
     void TicketsChanged() => Interlocked.Exchange(ref ticketsChanged, new(TaskCreationOptions.RunContinuationsAsynchronously)).SetResult();
 
     public AssignTicketsResponse AssignTickets(AssignTicketsRequest request)
@@ -97,19 +105,12 @@ class Frontend : FrontendService.FrontendServiceBase
         return Task.FromResult(new Empty());
     }
 
-    public override Task<Ticket> GetTicket(GetTicketRequest request, ServerCallContext context)
-    {
-        lock (gate)
-        {
-            return tickets.TryGetValue(request.TicketId, out var ticket)
-                ? Task.FromResult(ticket)
-                : throw Error(StatusCode.NotFound, $"Ticket id: {request.TicketId} not found");
-        }
-    }
+    public override Task<Ticket> GetTicket(GetTicketRequest request, ServerCallContext context) =>
+        Task.FromResult(Stored(tickets, request.TicketId, "Ticket"));
 
     public override async Task WatchAssignments(WatchAssignmentsRequest request, IServerStreamWriter<WatchAssignmentsResponse> responseStream, ServerCallContext context)
     {
-        await GetTicket(new GetTicketRequest { TicketId = request.TicketId }, context);
+        Stored(tickets, request.TicketId, "Ticket");
         Assignment sent = null;
         while (true)
         {
@@ -128,11 +129,11 @@ class Frontend : FrontendService.FrontendServiceBase
         }
     }
 
-    public override async Task<AcknowledgeBackfillResponse> AcknowledgeBackfill(AcknowledgeBackfillRequest request, ServerCallContext context)
+    public override Task<AcknowledgeBackfillResponse> AcknowledgeBackfill(AcknowledgeBackfillRequest request, ServerCallContext context)
     {
-        var backfill = await GetBackfill(new GetBackfillRequest { BackfillId = request.BackfillId }, context);
+        var backfill = Stored(backfills, request.BackfillId, "Backfill");
         if (request.Assignment == null) throw Error(StatusCode.InvalidArgument, ".assignment is required");
-        return new AcknowledgeBackfillResponse { Backfill = backfill };
+        return Task.FromResult(new AcknowledgeBackfillResponse { Backfill = backfill });
     }
 
     public override Task<Backfill> CreateBackfill(CreateBackfillRequest request, ServerCallContext context)
@@ -152,21 +153,14 @@ class Frontend : FrontendService.FrontendServiceBase
         return Task.FromResult(new Empty());
     }
 
-    public override Task<Backfill> GetBackfill(GetBackfillRequest request, ServerCallContext context)
-    {
-        lock (gate)
-        {
-            return backfills.TryGetValue(request.BackfillId, out var backfill)
-                ? Task.FromResult(backfill)
-                : throw Error(StatusCode.NotFound, $"Backfill id: {request.BackfillId} not found");
-        }
-    }
+    public override Task<Backfill> GetBackfill(GetBackfillRequest request, ServerCallContext context) =>
+        Task.FromResult(Stored(backfills, request.BackfillId, "Backfill"));
 
     public override Task<Backfill> UpdateBackfill(UpdateBackfillRequest request, ServerCallContext context)
     {
         lock (gate)
         {
-            if (!backfills.TryGetValue(request.Backfill.Id, out var stored)) throw Error(StatusCode.NotFound, $"Backfill id: {request.Backfill.Id} not found");
+            var stored = Stored(backfills, request.Backfill.Id, "Backfill");
             var backfill = request.Backfill.Clone();
             backfill.CreateTime = stored.CreateTime;
             backfill.Generation = stored.Generation + 1;

@@ -7,13 +7,14 @@ using Xunit;
 
 public class BackendApiTests
 {
-    static T RoundTrip<T>(T message) where T : IMessage<T>, new()
+    static string RoundTrip<T>(T message) where T : IMessage<T>, new()
     {
         var parser = new MessageParser<T>(() => new T());
-        var fromJson = parser.ParseJson(JsonFormatter.Default.Format(message));
+        var json = JsonFormatter.Default.Format(message);
+        var fromJson = parser.ParseJson(json);
         Assert.Equal(message, fromJson);
         Assert.Equal(message, parser.ParseFrom(fromJson.ToByteArray()));
-        return fromJson;
+        return json;
     }
 
     [Fact]
@@ -27,8 +28,7 @@ public class BackendApiTests
                 new AssignmentGroup { TicketIds = { "c" }, Assignment = new Assignment { Connection = "10.0.0.2:7777" } },
             },
         };
-        RoundTrip(request);
-        var json = JsonFormatter.Default.Format(request);
+        var json = RoundTrip(request);
         Assert.Contains("\"assignments\": [ { \"ticketIds\": [ \"a\", \"b\" ], \"assignment\": { \"connection\": \"10.0.0.1:7777\" } }", json);
     }
 
@@ -53,8 +53,7 @@ public class BackendApiTests
                 },
             },
         };
-        RoundTrip(request);
-        var json = JsonFormatter.Default.Format(request);
+        var json = RoundTrip(request);
         Assert.Contains("\"type\": \"REST\"", json);
         Assert.Contains("\"doubleRangeFilters\": [ { \"doubleArg\": \"mmr\", \"max\": 20, \"min\": 10, \"exclude\": \"MAX\" } ]", json);
         Assert.Contains("\"stringEqualsFilters\": [ { \"stringArg\": \"mode\", \"value\": \"ranked\" } ]", json);

@@ -158,6 +158,7 @@ class Frontend : FrontendService.FrontendServiceBase
 
     public override Task<Backfill> UpdateBackfill(UpdateBackfillRequest request, ServerCallContext context)
     {
+        if (request.Backfill == null) throw Error(StatusCode.InvalidArgument, ".backfill is required");
         lock (gate)
         {
             var stored = Stored(backfills, request.Backfill.Id, "Backfill");

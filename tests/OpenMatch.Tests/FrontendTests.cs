@@ -104,6 +104,7 @@ public class FrontendTests : IAsyncLifetime
         Assert.Equal(2, updated.Generation);
         Assert.Equal(created.CreateTime, updated.CreateTime);
         Assert.Equal("two-open", Assert.Single(updated.SearchFields.Tags));
+        AssertStatus(StatusCode.InvalidArgument, () => Client.UpdateBackfill(new UpdateBackfillRequest()));
 
         var acknowledged = Client.AcknowledgeBackfill(new AcknowledgeBackfillRequest { BackfillId = created.Id, Assignment = new Assignment { Connection = "game-1:7777" } });
         Assert.Equal(updated, acknowledged.Backfill);

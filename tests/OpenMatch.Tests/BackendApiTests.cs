@@ -87,6 +87,9 @@ public class BackendApiTests
         Assert.Equal("application/json", Assert.Single(swagger.Produces));
         var unparsed = FileDescriptorProto.Parser.ParseFrom(BackendReflection.Descriptor.SerializedData).Options;
         Assert.Equal(unparsed.ToByteString(), options.ToByteString());
+        var merged = swagger.Clone();
+        merged.MergeFrom(swagger);
+        Assert.Equal(swagger.Responses, merged.Responses);
 
         var response = new CodedInputStream(swagger.Responses["404"].ToByteArray());
         Assert.Equal(1, WireFormat.GetTagFieldNumber(response.ReadTag()));

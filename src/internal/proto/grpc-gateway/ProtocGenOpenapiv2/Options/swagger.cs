@@ -350,7 +350,7 @@ namespace Grpc.Gateway.ProtocGenOpenapiv2.Options {
         schemes_.Add(other.schemes_);
         consumes_.Add(other.consumes_);
         produces_.Add(other.produces_);
-        responses_.Add(other.responses_);
+        responses_.MergeFrom(other.responses_);
         if (other.securityDefinitions_ != null) {
           if (securityDefinitions_ == null) {
             SecurityDefinitions = new global::Grpc.Gateway.ProtocGenOpenapiv2.Options.SecurityDefinitions();
@@ -364,7 +364,7 @@ namespace Grpc.Gateway.ProtocGenOpenapiv2.Options {
           }
           ExternalDocs.MergeFrom(other.ExternalDocs);
         }
-        extensions_.Add(other.extensions_);
+        extensions_.MergeFrom(other.extensions_);
         _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
       }
 

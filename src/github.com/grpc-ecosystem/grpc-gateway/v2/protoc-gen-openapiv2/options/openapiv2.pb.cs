@@ -6,9 +6,7 @@ using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace Grpc.Gateway.ProtocGenOpenapiv2.Options {
-  internal sealed class Schema : pb::IMessage<Schema>
-      , pb::IBufferMessage
-      , pb::IMessage {
+  internal sealed class Schema : pb::IMessage<Schema>, pb::IBufferMessage {
     private pb::UnknownFieldSet _unknownFields;
 
     [System.Diagnostics.DebuggerNonUserCodeAttribute]
